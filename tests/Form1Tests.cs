@@ -57,6 +57,21 @@ namespace alhhasba.Tests
         }
 
         [Fact]
+        public void EqualsWorksTheExpressionOutAndLeavesLettersAlone()
+        {
+            using (var form = Shown())
+            {
+                Click(form, "Button16", "Button3", "Button13", "Button8", "Button11", "Button2");
+                Assert.Equal("23", Display(form));
+                Click(form, "Button1", "Button16", "Button7", "Button11", "Button2");
+                Assert.Equal("3.5", Display(form));
+                form.Controls["TextBox1"].Text = "2+a";
+                Click(form, "Button2");
+                Assert.Equal("2+a", Display(form));
+            }
+        }
+
+        [Fact]
         public void CopyPutsTheWholeDisplayOnTheClipboard()
         {
             using (var form = Shown())
