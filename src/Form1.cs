@@ -525,7 +525,14 @@ namespace alhhasba
             }
             object mathcalc = Interaction.CreateObject("ScriptControl", "");
             NewLateBinding.LateSet(mathcalc, null, "Language", new[] { "VBScript" }, null, null);
-            TextBox1.Text = Conversions.ToString(NewLateBinding.LateGet(mathcalc, null, "Eval", new object[] { TextBox1.Text }, null, null, null));
+            try
+            {
+                TextBox1.Text = Conversions.ToString(NewLateBinding.LateGet(mathcalc, null, "Eval", new object[] { TextBox1.Text }, null, null, null));
+            }
+            catch (Exception)
+            {
+                // what can't be worked out stays on the display
+            }
             mathcalc = null;
         }
 

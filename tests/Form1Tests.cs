@@ -57,7 +57,7 @@ namespace alhhasba.Tests
         }
 
         [Fact]
-        public void EqualsWorksTheExpressionOutAndLeavesLettersAlone()
+        public void EqualsWorksTheExpressionOutAndLeavesWhatItCannot()
         {
             using (var form = Shown())
             {
@@ -68,6 +68,10 @@ namespace alhhasba.Tests
                 form.Controls["TextBox1"].Text = "2+a";
                 Click(form, "Button2");
                 Assert.Equal("2+a", Display(form));
+                Click(form, "Button1", "Button16", "Button3", "Button2");
+                Assert.Equal("7+", Display(form));
+                Click(form, "Button1", "Button16", "Button7", "Button17", "Button2");
+                Assert.Equal("7/0", Display(form));
             }
         }
 
